@@ -53,10 +53,10 @@ namespace ConInstallerWebServiceCommunicator
             StreamWriter sw = null;
             try
             {
-                string path = Assembly.GetExecutingAssembly().Location.Substring(0, Assembly.GetExecutingAssembly().Location.LastIndexOf("\\"));
+                string path = Assembly.GetExecutingAssembly().Location.Substring(0, Assembly.GetExecutingAssembly().Location.LastIndexOf(Path.DirectorySeparatorChar));
                 // FileMode.Create truncates any earlier result, so the file holds only the last
                 // run's message.
-                f = new FileStream(path + "\\result.txt", FileMode.Create);
+                f = new FileStream(Path.Combine(path, "result.txt"), FileMode.Create);
                 sw = new StreamWriter(f);
 
                 sw.WriteLine(message);
