@@ -5,7 +5,7 @@ using Xunit;
 
 namespace ConInstallerWebServiceCommunicator.Tests
 {
-    // All tests share result.txt, so they stay in this one class, which xunit runs one at a time.
+    // All tests share result.txt and the stand-in's port, so they stay in this one class, which xunit runs one at a time.
     public class ProgramTests
     {
         static readonly string Folder = AppDomain.CurrentDomain.BaseDirectory;
@@ -35,6 +35,26 @@ namespace ConInstallerWebServiceCommunicator.Tests
             Assert.Equal("false", Run("KEY"));
             Assert.Equal("false", Run("KEY Check"));
             Assert.DoesNotContain(Run("KEY CheckLicense"), new[] { "", "true", "false" });
+        }
+
+        [Theory]
+        [InlineData("KEY-1 CheckLicense", "CheckLicenseExists KEY-1")]
+        [InlineData("KEY-2 UpdateLicense", "UpdateLicense KEY-2")]
+        public void EachJobAsksTheStandInWhichRefuses(string args, string call)
+        {
+            using (Process standIn = Start("LicenseService.exe", ""))
+            {
+                try
+                {
+                    Assert.StartsWith("Listening on ", standIn.StandardOutput.ReadLine());
+                    Assert.Equal("false", Run(args));
+                    Assert.Equal(call, standIn.StandardOutput.ReadLine());
+                }
+                finally
+                {
+                    standIn.Kill();
+                }
+            }
         }
     }
 }
